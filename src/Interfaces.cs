@@ -126,3 +126,9 @@ public interface TensorBase<T> : AudioSourceDescription, System.IDisposable
     [Il2CppDummyDll.TokenAttribute(Token = "0x600016C")]
     void ConnectPipeline(Action<T[]> callback, BufferPoolBase<T[], int> bufferPool);
 }
+/// <summary>
+/// A described batch source: joins IBatchProcessor and AudioSourceDescription, with no members of its own.
+/// </summary>
+public interface AudioSourceBase<T> : IBatchProcessor<T>, AudioSourceDescription
+{
+}

@@ -94,3 +94,6 @@ public enum ModelHandle : int
     [Il2CppDummyDll.TokenAttribute(Token = "0x4000016")]
     Stereo = 2,
 }
+public enum NativeStatus : int
+{
+}

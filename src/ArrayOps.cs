@@ -1,0 +1,10 @@
+public static class ArrayOps
+{
+    public interface IOptions
+    {
+    }
+
+    public interface IMeasurement
+    {
+    }
+}

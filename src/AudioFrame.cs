@@ -1,0 +1,6 @@
+/// <summary>
+/// A frame header; default(AudioFrame) is a zeroed header.
+/// </summary>
+public struct AudioFrame
+{
+}
