@@ -22,6 +22,13 @@ public class AudioClipSource : AudioSourceBase<float>, IBatchProcessor<float>, S
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x21")]
     private bool loop;
 
+    public AudioClipSource(AudioClip clip, bool loop)
+    {
+        this.clip = clip;
+        this.loop = loop;
+        DisplayName = clip.name;
+    }
+
     [Il2CppDummyDll.TokenAttribute(Token = "0x600021E")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0x9364C0", Offset = "0x9352C0", VA = "0x1809364C0")]
     [Il2CppDummyDll.AttributeAttribute(Name = "CompilerGeneratedAttribute", RVA = "0x20A0", Offset = "0x14A0")]
@@ -33,7 +40,21 @@ public class AudioClipSource : AudioSourceBase<float>, IBatchProcessor<float>, S
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x6000221")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0x5C73C40", Offset = "0x5C72A40", VA = "0x185C73C40", Slot = "4")]
-    public bool TryWriteBatch(float[] samples) { bool v; v = default(bool); return v; }
+    public bool TryWriteBatch(float[] samples)
+    {
+        int frames = samples.Length / ChannelCount;
+        if (!loop && readPosition + frames > clip.samples)
+        {
+            return false;
+        }
+        clip.GetData(samples, readPosition);
+        readPosition += frames;
+        if (loop)
+        {
+            readPosition %= clip.samples;
+        }
+        return true;
+    }
 
     /// <summary>
     /// ChannelCount and SampleRate together fix the sample layout, so readers should check both
@@ -41,11 +62,11 @@ public class AudioClipSource : AudioSourceBase<float>, IBatchProcessor<float>, S
     /// </summary>
     [Il2CppDummyDll.TokenAttribute(Token = "0x6000222")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0x5C73D60", Offset = "0x5C72B60", VA = "0x185C73D60", Slot = "6")]
-    public int ChannelCount { get { int v; v = default(int); return v; } }
+    public int ChannelCount { get { return clip.channels; } }
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x6000223")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0x5C73D80", Offset = "0x5C72B80", VA = "0x185C73D80", Slot = "7")]
-    public int SampleRate { get { int v; v = default(int); return v; } }
+    public int SampleRate { get { return clip.frequency; } }
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x6000224")]
     [Il2CppDummyDll.AddressAttribute(RVA = "0x81B570", Offset = "0x81A370", VA = "0x18081B570", Slot = "8")]
