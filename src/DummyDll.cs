@@ -98,9 +98,14 @@ public enum StreamToken
 [Il2CppDummyDll.Token(Token = "0x200002E")]
 public class GenericSampleHandler<T> : PacketProcessorBase<T>
 {
+    public GenericSampleHandler(IBatchProcessor<T> source) : base(source)
+    {
+    }
+
     [Il2CppDummyDll.Token(Token = "0x60000EC")]
     public override void ProcessPacket(PacketSession session)
     {
+        SendNextBatch(session);
     }
 }
 
@@ -111,10 +116,15 @@ public class GenericSampleHandler<T> : PacketProcessorBase<T>
 [Il2CppDummyDll.Token(Token = "0x200002F")]
 public class FloatSampleHandler : PacketProcessorBase<float>
 {
+    public FloatSampleHandler(IBatchProcessor<float> source) : base(source)
+    {
+    }
+
     [Il2CppDummyDll.Token(Token = "0x60000EE")]
     [Il2CppDummyDll.Address(RVA = "0x5C766B0", Offset = "0x5C754B0", VA = "0x185C766B0", Slot = "5")]
     public override void ProcessPacket(PacketSession session)
     {
+        SendNextBatch(session);
     }
 }
 
@@ -125,10 +135,15 @@ public class FloatSampleHandler : PacketProcessorBase<float>
 [Il2CppDummyDll.Token(Token = "0x2000030")]
 public class ShortSampleHandler : PacketProcessorBase<short>
 {
+    public ShortSampleHandler(IBatchProcessor<short> source) : base(source)
+    {
+    }
+
     [Il2CppDummyDll.Token(Token = "0x60000F0")]
     [Il2CppDummyDll.Address(RVA = "0x5C61420", Offset = "0x5C60220", VA = "0x185C61420", Slot = "5")]
     public override void ProcessPacket(PacketSession session)
     {
+        SendNextBatch(session);
     }
 }
 

@@ -95,6 +95,7 @@ public class PacketSession : IDisposable
 
 	internal void SetLength(int length)
 	{
+		Length = length;
 	}
 
 	internal void ProcessReceived(ArraySegment<byte> data, DeliveryMode mode)
@@ -103,6 +104,8 @@ public class PacketSession : IDisposable
 
 	internal void SendFrame(ArraySegment<byte> data, DeliveryMode mode, int length, bool immediate)
 	{
+		Buffer = data;
+		BytesWritten += length;
 	}
 
 	public void Connect()
