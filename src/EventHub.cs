@@ -7,6 +7,8 @@ public struct EventHub
 {
 	public void Subscribe(Action<FrameChunk<float>> handler)
 	{
+		Payload = handler;
+		Kind = FrameKind.Float;
 	}
 
 	public Action Completed { get; set; }

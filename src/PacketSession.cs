@@ -110,10 +110,16 @@ public class PacketSession : IDisposable
 
 	public void Connect()
 	{
+		Serializer = CreateSerializer(Header);
+		if (Serializer != null)
+		{
+			Serializer.PacketHandler = (segment, mode) => SendFrame(segment, mode, segment.Count, false);
+		}
 	}
 
 	public virtual void Dispose()
 	{
+		Serializer?.Dispose();
 	}
 
 	private bool isEncrypted;

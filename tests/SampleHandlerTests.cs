@@ -24,8 +24,15 @@ public class SampleHandlerTests
     }
 }
 
-// A session with its send buffer readable.
+// A session whose serializer the test hands in, with its send buffer readable.
 public class TestSession : PacketSession
 {
+    public BodySerializer Made;
+
     public ArraySegment<byte> Sent => Buffer;
+
+    public override BodySerializer CreateSerializer(AudioFrame header)
+    {
+        return Made;
+    }
 }
