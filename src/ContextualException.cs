@@ -1,13 +1,13 @@
 public class ContextualException : System.Exception
 {
     /// <summary>
-    /// Message is the text plus " (descriptor)"; c.ToString() throws on null.
+    /// Message is the text plus " (descriptor)"; context.ToString() throws on null.
     /// </summary>
-    public ContextualException(Descriptor c, string message) : base(message + " (" + c.ToString() + ")")
+    public ContextualException(Descriptor context, string message) : base(message + " (" + context.ToString() + ")")
     {
-        code = c;
+        this.context = context;
     }
-    public Descriptor Context { get { return code; } }
+    public Descriptor Context { get { return context; } }
 
-    private Descriptor code;
+    private Descriptor context;
 }
