@@ -95,7 +95,7 @@ public interface DiagnosticsSink
 public interface PendingFrame
 {
     [Il2CppDummyDll.TokenAttribute(Token = "0x6000182")]
-    void ProcessPacket(PacketSession packet);
+    void ProcessPacket(PacketSession session);
 }
 /// <summary>
 /// Transform returns an array that may or may not be the input, so callers should always use the

@@ -29,5 +29,5 @@ public abstract class PacketProcessorBase<T> : PendingFrame
     }
 
     [Il2CppDummyDll.TokenAttribute(Token = "0x60000E9")]
-    public abstract void ProcessPacket(PacketSession packet);
+    public abstract void ProcessPacket(PacketSession session);
 }
